@@ -23,8 +23,8 @@ namespace BepInEx.Configuration
         public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, string description)
         {
             foreach (var line in File.Exists(path) ? File.ReadAllLines(path) : [])
-                if (line.Split('=', 2) is [var k, var v] && k.Trim() == key)
-                    return new() { Value = (T)Convert.ChangeType(v, typeof(T), CultureInfo.InvariantCulture) };
+                if (line.Split('=', 2) is [var name, var value] && name.Trim() == key)
+                    return new() { Value = (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture) };
             return new() { Value = defaultValue };
         }
     }
