@@ -21,9 +21,9 @@ namespace NoToolDelay
 
         private void InitializeConfig()
         {
-            ToolUseDelayConfig = base.Config.Bind<float>("General", "Tool Use Delay", 0f, "How long the player has to wait until they're able to use their tool again(0.5 is the Valheim default).");
+            ToolUseDelayConfig = Config.Bind<float>("General", "Tool Use Delay", 0f, "How long the player has to wait until they're able to use their tool again(0.5 is the Valheim default).");
             // Negative entries are accepted here; the Player postfix raises them to zero.
-            HammerDestructionDelayConfig = base.Config.Bind<float>("General", "Hammer Deconstruction Delay", 0.5f, "How long the player has to wait until they're able to deconstruct another object(0.5 is the Valheim default).");
+            HammerDestructionDelayConfig = Config.Bind<float>("General", "Hammer Deconstruction Delay", 0.5f, "How long the player has to wait until they're able to deconstruct another object(0.5 is the Valheim default).");
         }
     }
 }
