@@ -16,7 +16,7 @@ namespace NoToolDelay
             // Binding comes before patching so the Player postfix never reads these entries while
             // they are still null.
             InitializeConfig();
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), null);
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly());
         }
 
         private void InitializeConfig()

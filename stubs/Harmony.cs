@@ -7,7 +7,7 @@ namespace HarmonyLib
     {
         extension(Harmony)
         {
-            public static void CreateAndPatchAll(Assembly assembly, string harmonyInstanceId) =>
+            public static void CreateAndPatchAll(Assembly assembly, string harmonyInstanceId = null) =>
                 new Harmony(harmonyInstanceId ?? Guid.NewGuid().ToString()).PatchAll(assembly);
         }
     }
